@@ -4,6 +4,8 @@ using UnityEngine;
 [Serializable]
 public partial class ChkAppListViewScript : MonoBehaviour
 {
+	bool isPending => PlayerPrefs.HasKey("isPendingMode");
+
 	public void Start ()
 	{
 		Debug.Log("Start");
